@@ -146,6 +146,8 @@ namespace Fatty_Liver_Form
         /// </summary>
         private void Form1AdminBTN_Click(object sender, EventArgs e)
         {
+            // The admin screen's Back returns to this form.
+            FormState.PreviousPage = this;
             fattyAdmin go = new fattyAdmin();
             go.Show();
             this.Hide();

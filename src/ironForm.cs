@@ -129,13 +129,16 @@ namespace Fatty_Liver_Form
                 resultsInput.kupLocDes = Properties.Settings.Default["kupLoc2"].ToString();
             }
 
-            // Stored before hiding so the results page can return to this form with Back.
+            // Stored before hiding so the results page can return to this form with Back; the
+            // page that opened this form is put back once the results page closes, so this
+            // form's own Back still reaches it.
+            Form mainPage = FormState.PreviousPage;
             FormState.PreviousPage = this;
             this.Hide();
             resultsForm resPage = new resultsForm();
-            // ShowDialog blocks this handler until the results form closes, while this form stays
-            // hidden.
+            // ShowDialog blocks this handler until the results form closes.
             resPage.ShowDialog();
+            FormState.PreviousPage = mainPage;
         }
 
         /// <summary>
@@ -168,10 +171,10 @@ namespace Fatty_Liver_Form
         private void IMAdmin_Click(object sender, EventArgs e)
         {
             // The admin form is modal and this form is not shown again here, so returning is up to
-            // the admin screen.
+            // the admin screen, which is handed this form as its owner.
             this.Hide();
             IronAdmin frmIronAdmin = new IronAdmin();
-            frmIronAdmin.ShowDialog();
+            frmIronAdmin.ShowDialog(this);
         }
 
         /// <summary>
