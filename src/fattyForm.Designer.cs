@@ -283,7 +283,7 @@ namespace Fatty_Liver_Form
             this.fibrosis4.TabStop = true;
             this.fibrosis4.Text = "1C - Portal/periportal fibrosis only";
             this.fibrosis4.UseVisualStyleBackColor = true;
-            this.fibrosis4.CheckedChanged += new System.EventHandler(this.radioButton15_CheckedChanged);
+            this.fibrosis4.CheckedChanged += new System.EventHandler(this.fibrosis4_CheckedChanged);
             // 
             // fibrosis3
             // 

@@ -12,7 +12,7 @@ namespace Fatty_Liver_Form
             InitializeComponent();
         }
 
-        private void radioButton15_CheckedChanged(object sender, EventArgs e)
+        private void fibrosis4_CheckedChanged(object sender, EventArgs e)
         {
 
         }

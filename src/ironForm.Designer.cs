@@ -316,7 +316,7 @@ namespace Fatty_Liver_Form
             this.backBTN.TabIndex = 10;
             this.backBTN.Text = "Back";
             this.backBTN.UseVisualStyleBackColor = true;
-            this.backBTN.Click += new System.EventHandler(this.button1_Click);
+            this.backBTN.Click += new System.EventHandler(this.backBTN_Click);
             // 
             // ironForm
             // 

@@ -193,7 +193,7 @@ namespace Fatty_Liver_Form
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button1_Click(object sender, EventArgs e)
+        private void backBTN_Click(object sender, EventArgs e)
         {
             // PreviousPage must be set before Back is pressed; otherwise this call fails on a null
             // reference.
