@@ -57,7 +57,7 @@ namespace Fatty_Liver_Form
             this.okbtn = new System.Windows.Forms.Button();
             this.cancelbtn = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
-            this.Form1AdminBTN = new System.Windows.Forms.Button();
+            this.AdminBTN = new System.Windows.Forms.Button();
             this.steatosisgrp.SuspendLayout();
             this.lobulargrp.SuspendLayout();
             this.ballooninggrp.SuspendLayout();
@@ -378,22 +378,22 @@ namespace Fatty_Liver_Form
             this.label1.TabIndex = 7;
             this.label1.Text = "Fatty Liver Report Builder";
             // 
-            // Form1AdminBTN
+            // AdminBTN
             // 
-            this.Form1AdminBTN.Location = new System.Drawing.Point(514, 15);
-            this.Form1AdminBTN.Name = "Form1AdminBTN";
-            this.Form1AdminBTN.Size = new System.Drawing.Size(71, 19);
-            this.Form1AdminBTN.TabIndex = 8;
-            this.Form1AdminBTN.Text = "ADMIN";
-            this.Form1AdminBTN.UseVisualStyleBackColor = true;
-            this.Form1AdminBTN.Click += new System.EventHandler(this.Form1AdminBTN_Click);
+            this.AdminBTN.Location = new System.Drawing.Point(514, 15);
+            this.AdminBTN.Name = "AdminBTN";
+            this.AdminBTN.Size = new System.Drawing.Size(71, 19);
+            this.AdminBTN.TabIndex = 8;
+            this.AdminBTN.Text = "ADMIN";
+            this.AdminBTN.UseVisualStyleBackColor = true;
+            this.AdminBTN.Click += new System.EventHandler(this.AdminBTN_Click);
             // 
             // fattyForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(599, 533);
-            this.Controls.Add(this.Form1AdminBTN);
+            this.Controls.Add(this.AdminBTN);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.cancelbtn);
             this.Controls.Add(this.okbtn);
@@ -402,7 +402,7 @@ namespace Fatty_Liver_Form
             this.Controls.Add(this.ballooninggrp);
             this.Controls.Add(this.lobulargrp);
             this.Controls.Add(this.steatosisgrp);
-            this.Name = "Form1";
+            this.Name = "fattyForm";
             this.Text = "Fatty Liver Report Builder";
             this.steatosisgrp.ResumeLayout(false);
             this.steatosisgrp.PerformLayout();
@@ -449,6 +449,6 @@ namespace Fatty_Liver_Form
         private System.Windows.Forms.Button okbtn;
         private System.Windows.Forms.Button cancelbtn;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Button Form1AdminBTN;
+        private System.Windows.Forms.Button AdminBTN;
     }
 }

@@ -144,7 +144,7 @@ namespace Fatty_Liver_Form
         /// The admin screen opens before this form hides, so the application keeps a visible window
         /// throughout.
         /// </summary>
-        private void Form1AdminBTN_Click(object sender, EventArgs e)
+        private void AdminBTN_Click(object sender, EventArgs e)
         {
             // The admin screen's Back returns to this form.
             FormState.PreviousPage = this;

@@ -184,7 +184,7 @@ namespace Fatty_Liver_Form.Tests
             {
                 fattyForm main = new fattyForm();
                 main.Show();
-                Click(main, "Form1AdminBTN");
+                Click(main, "AdminBTN");
                 Edit(Open<fattyAdmin>(), "steatosis3", "Edited steatosis phrase.");
 
                 Assert.True(main.Visible);
