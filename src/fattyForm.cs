@@ -31,7 +31,7 @@ namespace Fatty_Liver_Form
             }
             if (steatosis2.Checked == true)
             {
-                resultsInput.steatosis = Settings.Default["steatosis2"].ToString(); ;
+                resultsInput.steatosis = Settings.Default["steatosis2"].ToString();
                 resultsInput.fat = 1;
             }
             if (steatosis3.Checked == true)
